@@ -1,0 +1,9 @@
+namespace SolveTix.Classes
+{
+    public enum DeviceType
+    {
+        PNT = 0x00,
+        SLM = 0x80,
+        SolveTix = 0xFF
+    };
+}

@@ -1,0 +1,11 @@
+namespace SolveTix.Classes
+{
+    public enum InstructionExecutionState
+    {
+        InProgress,
+        PNTnotReady,
+        FailedToSentData,
+        Failed,
+        Successful
+    };
+}

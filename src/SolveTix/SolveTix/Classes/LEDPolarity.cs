@@ -1,0 +1,8 @@
+namespace SolveTix.Classes
+{
+    public enum LEDPolarity
+    {
+        commonAnode,
+        commonCathode
+    };
+}

@@ -1,0 +1,8 @@
+namespace SolveTix.Classes
+{
+    public enum LockMode
+    {
+        state,
+        impulse
+    };
+}

@@ -1,0 +1,10 @@
+namespace SolveTix.Classes
+{
+    public enum PrisaLinCHCalibrationMode
+    {
+        all3Phases,
+        phase1,
+        phase2,
+        phase3
+    };
+}

@@ -1,0 +1,8 @@
+namespace SolveTix.Classes
+{
+    public enum PrisaLinCHLanguage
+    {
+        English,
+        Slovak
+    };
+}

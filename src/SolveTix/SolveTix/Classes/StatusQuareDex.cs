@@ -1,0 +1,26 @@
+namespace SolveTix.Classes
+{
+    public enum StatusQuareDex
+    {
+        IDLE = 0,
+        RFID_AUTHORISATION_IN_PROGRESS = 1,
+        READY_TO_CHARGE = 2,
+        CHARGING = 3,
+        DISABLED_CHARGING = 4,
+        OVERCURRENT = 5,
+        RCCB_LEAKAGE_CURRENT_DETECTED_ALERT = 6,
+        RCCB_LEAKAGE_CURRENT_DETECTED_ERROR = 7,
+        RFID_POWER_ERROR = 8,
+        RFID_CASE_ERROR = 9,
+        AUTORISATION_FAILED = 10,
+        VEHICLE_CONNECTED = 11,
+        CHARGING_FINISHED = 12,
+        RFID_USER_LOGGED_OUT = 13,
+        CURRENT_CAPACITY_EXCEEDED = 14,
+        CP_SHORT_CIRCUIT = 15,
+        CHARGING_INTERRUPTED = 16,
+        FINISHING_CHARGING_SESSION = 17,
+        AUTHORISATION_REFUSED = 18,
+        NONE = 0x6F
+    };
+}

@@ -1,0 +1,9 @@
+namespace SolveTix.Classes
+{
+    public enum TerminatorDevice
+    {
+        Activated,
+        Deactivated
+
+    };
+}

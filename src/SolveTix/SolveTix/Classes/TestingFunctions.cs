@@ -1,0 +1,8 @@
+namespace SolveTix.Classes
+{
+    public enum TestingFunctions
+    {
+        testFunctionForRCD,
+        testFunctionForOvercurrent,
+    };
+}

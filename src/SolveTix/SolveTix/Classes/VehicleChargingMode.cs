@@ -1,0 +1,9 @@
+namespace SolveTix.Classes
+{
+    public enum VehicleChargingMode
+    {
+        controller,
+        standalone,
+        authorisationController
+    };
+}
