@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace SolveTix.CustomizedControls
+{
+    internal class CustomNumericUpDown : NumericUpDown
+    {
+    }
+}
