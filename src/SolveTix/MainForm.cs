@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO.Ports;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using WinFormAnimation;
@@ -13,6 +14,296 @@ namespace SolveTix
 {
     public partial class MainForm : Form
     {
+        NModbus4Communication modbus = new NModbus4Communication();
+
+        string serialPortName = "";
+        int baudrate = 115200;
+        Parity parity = Parity.None;
+        StopBits stopbits = StopBits.One;
+        int readTimeout = Constants.timeout;
+        int writeTimeout = Constants.timeout;
+
+        Language language = Language.English;
+        DeviceType deviceType = DeviceType.SolveTix;
+        string deviceName = Constants.deviceSolveTix;
+        byte deviceAddress = 1;
+        string actualFwVersion = "";
+
+        int errorSendingsCounter = 0;
+        bool communicationInProgress = false;
+        bool isDeviceConnected = false;
+
+        bool needToSetPrisaLinCHStatusColor = false;
+        bool rfidAuthorisationInProgress = false;
+        bool showAuthorisationInProgress = false;
+        bool showAuthorisationFailedTimeout = false;
+        bool showAuthorisationFailedVehicleDisconnected = false;
+        DateTime chargingTimer = DateTime.Now;
+        bool isPPmissing = false;
+        bool showRCDInfoPanel = false;
+        bool colorType = false;
+        bool isBlockedTextChangeCalibration = false;
+
+        public MainForm()
+        {
+            InitializeComponent();
+
+            baudrateComboBox.Items.AddRange(new object[] { 9600, 19200, 38400, 57600, 115200 });
+            parityComboBox.Items.AddRange(new object[] { Parity.None, Parity.Odd, Parity.Even });
+            stopbitsComboBox.Items.AddRange(new object[] { StopBits.One, StopBits.Two });
+            languagePrisaLinCHcomboBox.Items.AddRange(Enum.GetValues(typeof(PrisaLinCHLanguage)).Cast<object>().ToArray());
+            displayScreenPrisaLinCHcomboBox.Items.AddRange(Enum.GetValues(typeof(DisplayScreen)).Cast<object>().ToArray());
+            baudrateComboBox.SelectedItem = baudrate;
+            parityComboBox.SelectedItem = parity;
+            stopbitsComboBox.SelectedItem = stopbits;
+            languagePrisaLinCHcomboBox.SelectedIndex = 0;
+            displayScreenPrisaLinCHcomboBox.SelectedIndex = 0;
+
+            mainTabControl.TabPages.Remove(advancedSettingsTabPage);
+            disableMainTabControl();
+        }
+
+        private void exitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+
+        private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Constants.applicationName + "\nVersion: " + Application.ProductVersion, Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            refreshTimer.Stop();
+            lumichStatusTimer.Stop();
+            modbus.Close();
+        }
+
+        private void MainForm_Shown(object sender, EventArgs e)
+        {
+            if (this.detectDevice() == true)
+            {
+                this.connect();
+            }
+        }
+
+        private void detectDevicesButton_Click(object sender, EventArgs e)
+        {
+            this.blockBackroundCommunication();
+            this.setNoDeviceConnected();
+
+            if (this.detectDevice() == true)
+            {
+                this.connect();
+            }
+        }
+
+        /// <summary>
+        /// Looks for the device at deviceAddress on every serial port; the port that answers stays open and becomes serialPortName
+        /// </summary>
+        /// <returns>true when the device was found</returns>
+        private bool detectDevice()
+        {
+            string[] portNames = SerialPort.GetPortNames();
+
+            while (portNames.Length == 0
+                && MessageBox.Show(Translations.getTextForNoSerialCOMportDetectedDouYouWantRepeatDetection(language, deviceName), Constants.applicationName, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+            {
+                portNames = SerialPort.GetPortNames();
+            }
+
+            modbus.DeviceAddress = deviceAddress;
+
+            foreach (string portName in portNames)
+            {
+                this.showDetectionText(Translations.getTextForOpeningSerialPort(language, portName));
+
+                if (modbus.Open(portName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout))
+                {
+                    this.showDetectionText(Translations.getTextForDetectionOfDeviceWithAddressOnPort(language, deviceAddress.ToString(), portName));
+
+                    DeviceState state = modbus.getState();
+                    if (state != DeviceState.TIMEOUT && state != DeviceState.NONE)
+                    {
+                        serialPortName = portName;
+                        this.showDetectionText(Translations.getTextForDeviceWithAddressFoundOnPort(language, Constants.getDeviceName(modbus.ModulatorType), deviceAddress.ToString(), portName));
+                        return true;
+                    }
+
+                    modbus.Close();
+                    this.showDetectionText(Translations.getTextForDeviceNotFoundOnPort(language, portName));
+                }
+                else
+                {
+                    this.showDetectionText(Translations.getTextForSerialPortFailedToOpen(language, portName));
+                }
+            }
+
+            this.showDetectionText(Translations.getTextForDeviceNotFound(language));
+            return false;
+        }
+
+        private void showDetectionText(string text)
+        {
+            deviceToolStripStatusLabel.Text = text;
+            statusStrip1.Refresh();
+        }
+
+        private void connectButton_Click(object sender, EventArgs e)
+        {
+            if (isDeviceConnected == true)
+            {
+                this.blockBackroundCommunication();
+                this.setNoDeviceConnected();
+            }
+            else
+            {
+                this.connect();
+            }
+        }
+
+        private void connect()
+        {
+            if (modbus.SerialPort.IsOpen || modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout))
+            {
+                this.disableControlButtons();
+                modbus.DeviceAddress = deviceAddress;
+
+                DeviceState state = modbus.getState();
+                if (state == DeviceState.TIMEOUT || state == DeviceState.NONE)
+                {
+                    this.enableControlButtons();
+                    this.setNoDeviceConnected();
+                    MessageBox.Show(Translations.getMessageForDeviceNotFoundOnPort(language, deviceName, serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                deviceType = modbus.ModulatorType;
+                deviceName = Constants.getDeviceName(deviceType);
+
+                if (this.getDataBackground(modbus.getSoftwareVersion) == false || this.getParameters(false) == false)
+                {
+                    this.enableControlButtons();
+                    this.setNoDeviceConnected();
+                    MessageBox.Show(Translations.getMessageConnectionToPNTDeviceFailed(language, deviceName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                actualFwVersion = modbus.SoftwareVersion;
+                deviceToolStripStatusLabel.Text = this.deviceName + " | Address: " + this.deviceAddress.ToString() + " | Firmware: " + this.modbus.SoftwareVersion + " |";
+                deviceToolStripStatusLabel.ForeColor = Color.Black;
+
+                overallMaximalCurrentNumericUpDown.Value = modbus.Parameters[0];
+                actualChargingCurrentNumericUpDown.Value = modbus.Parameters[1];
+                if (modbus.Parameters[3] == 0) controllerModeAutoStartDisabledRadioButton.Checked = true;
+                else controllerModeAutoStartEnabledRadioButton.Checked = true;
+                rfidAuthorisationTimeoutNumericUpDown.Value = modbus.Parameters[4];
+                currentToleranceNumericUpDown.Value = (decimal)(modbus.Parameters[5] / 10.0);
+                if (modbus.Parameters[12] == 0) cableCapacityCheckDisabledRadioButton.Checked = true;
+                else cableCapacityCheckEnabledRadioButton.Checked = true;
+                pulseCountNumericUpDown.Value = modbus.Parameters[13];
+                periodForAveragingNumericUpDown.Value = modbus.Parameters[14];
+                delayedChargingFinishedNumericUpDown.Value = modbus.Parameters[15];
+                if (modbus.SoftwareBuildVersion >= Constants.minorVersionRFIDWhitelist)
+                {
+                    if (modbus.Parameters[16] == 0) disabledRFIDWhitelistRadioButton.Checked = true;
+                    else enabledRFIDWhitelistRadioButton.Checked = true;
+                }
+                if (modbus.SoftwareBuildVersion >= Constants.minorVersionLockMode)
+                {
+                    if (modbus.Parameters[18] == (ushort)LockMode.state) lockModeStateRadioButton.Checked = true;
+                    else lockModeImpulseRadioButton.Checked = true;
+                    if (modbus.Parameters[19] == (ushort)LEDPolarity.commonAnode) ledPolarityAnodeRadioButton.Checked = true;
+                    else ledPolarityCathodeRadioButton.Checked = true;
+                }
+
+                if (this.getTerminatorSettings(0, true) == true)
+                {
+                    activatedTerminatorCheckBox.Checked = modbus.ActivatedTerminator == TerminatorDevice.Activated;
+                }
+
+                baudrateComboBox.SelectedItem = baudrate;
+                parityComboBox.SelectedItem = parity;
+                stopbitsComboBox.SelectedItem = stopbits;
+                newDeviceIdNumericUpDown.Value = deviceAddress;
+
+                rfidWhitelistGroupBoxCustom.DisabledByFirmware = modbus.SoftwareBuildVersion < Constants.minorVersionRFIDWhitelist;
+
+                errorSendingsCounter = 0;
+                needToSetPrisaLinCHStatusColor = true;
+                isDeviceConnected = true;
+                connectButton.Text = "Disconnect";
+                this.enableControlButtons();
+                refreshTimer.Start();
+            }
+            else
+            {
+                this.setNoDeviceConnected();
+                MessageBox.Show(Translations.getMessageForCOMPortFailedToOpen(language, serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void setNoDeviceConnected()
+        {
+            refreshTimer.Stop();
+            lumichStatusTimer.Stop();
+            modbus.Close();
+
+            isDeviceConnected = false;
+            deviceToolStripStatusLabel.Text = "No device connected";
+            deviceToolStripStatusLabel.ForeColor = Color.Red;
+            deviceToolStripStatusLabel.ToolTipText = "";
+            stateToolStripStatusLabel.Text = "";
+            connectButton.Text = "Connect";
+            this.disableMainTabControl();
+        }
+
+        private void blockBackroundCommunication()
+        {
+            refreshTimer.Stop();
+
+            // a click handled inside a background read's DoEvents waits only for that read's thread
+            while (communicationInProgress && modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+        }
+
+        private void unblockBackroundCommunication()
+        {
+            if (isDeviceConnected == true)
+            {
+                refreshTimer.Start();
+            }
+        }
+
+        private void disableControlButtons()
+        {
+            mainTabControl.Enabled = false;
+            menuStrip1.Enabled = false;
+            connectButton.Enabled = false;
+            circularProgressBar.Visible = true;
+        }
+
+        private void enableControlButtons()
+        {
+            mainTabControl.Enabled = true;
+            menuStrip1.Enabled = true;
+            connectButton.Enabled = true;
+            circularProgressBar.Visible = false;
+        }
+
+        private void disableMainTabControl()
+        {
+            mainTabControl.Enabled = false;
+        }
+
+        private void enableMainTabControl()
+        {
+            mainTabControl.Enabled = true;
+        }
+
         private void getTotalCurrentFromQuareDex()
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
@@ -115,6 +406,112 @@ namespace SolveTix
             {
                 Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - Failed to get parameters");
             }
+        }
+
+        /// <summary>
+        /// Runs a read of modbus on its own thread, as the wrappers above do
+        /// </summary>
+        /// <returns>true when the read was successful</returns>
+        private bool getDataBackground(ThreadStart read)
+        {
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread getDataThread = new Thread(read);
+            getDataThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            {
+                errorSendingsCounter = 0;
+                return true;
+            }
+            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
+            {
+                Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - Timeout " + read.Method.Name + "()");
+                this.getStateOfDevice();
+            }
+            else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
+            {
+                Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - Failed " + read.Method.Name + "()");
+            }
+            return false;
+        }
+
+        private void getDataFromDevice()
+        {
+            communicationInProgress = true;
+
+            if (this.getStateOfDevice() == true)
+            {
+                StatusQuareDex previousStatus = modbus.QuaredexStatus;
+                bool wasVehicleConnected = modbus.IsVehicleConnected;
+
+                if (this.getDataBackground(modbus.getStatusFromOnQuareDex) == true)
+                {
+                    if (modbus.QuaredexStatus != previousStatus)
+                        needToSetPrisaLinCHStatusColor = true;
+
+                    if (modbus.QuaredexStatus == StatusQuareDex.RFID_AUTHORISATION_IN_PROGRESS && rfidAuthorisationInProgress == false)
+                    {
+                        if (this.getDataBackground(modbus.getRFID) == true)
+                        {
+                            rfidAuthorisationInProgress = true;
+                            showAuthorisationInProgress = true;
+                        }
+                    }
+                    else if (rfidAuthorisationInProgress == true)
+                    {
+                        if (modbus.QuaredexStatus == StatusQuareDex.AUTORISATION_FAILED)
+                            showAuthorisationFailedTimeout = true;
+                        else if (wasVehicleConnected == true && modbus.IsVehicleConnected == false)
+                            showAuthorisationFailedVehicleDisconnected = true;
+                    }
+
+                    showRCDInfoPanel = modbus.QuaredexStatus == StatusQuareDex.RCCB_LEAKAGE_CURRENT_DETECTED_ALERT
+                        || modbus.QuaredexStatus == StatusQuareDex.RCCB_LEAKAGE_CURRENT_DETECTED_ERROR;
+                }
+
+                this.getDataBackground(modbus.getActualCurrentFromQuareDex);
+                this.getParametersBackground();
+                this.getDataBackground(modbus.getUptimeCounter);
+
+                if (modbus.QuaredexStatus == StatusQuareDex.CHARGING)
+                {
+                    this.getTotalCurrentFromQuareDex();
+                    this.getActualPowerInputFromQuareDex();
+                    this.getTotalConsumptionInputFromQuareDex();
+                }
+            }
+
+            communicationInProgress = false;
+        }
+
+        /// <summary>
+        /// Asks the device state; a state read without answer counts in errorSendingsCounter
+        /// </summary>
+        /// <returns>true when the device answered</returns>
+        private bool getStateOfDevice()
+        {
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread getStateThread = new Thread(modbus.getStateNoReturn);
+            getStateThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            // Mono words a write timeout "The operation has timed-out", which getStateNoReturn reports as Failed
+            if (modbus.ModulatorState == DeviceState.TIMEOUT || modbus.InstructionExecutionState == InstructionExecutionState.Failed)
+            {
+                errorSendingsCounter++;
+                Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - No answer getStateOfDevice(), " + errorSendingsCounter.ToString());
+                return false;
+            }
+            return true;
         }
 
         private void refreshTimer_Tick(object sender, EventArgs e)

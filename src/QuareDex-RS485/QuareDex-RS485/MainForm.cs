@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using WinFormAnimation;
 using SolveTix.Classes;
@@ -148,6 +149,7 @@ namespace SolveTix
                     srd.ShowDialog();
                     enableControlButtons();
                 }
+                else enableControlButtons();
             }
             else
             {
@@ -673,6 +675,290 @@ namespace SolveTix
             }
             unblockBackroundCommunication();
         }
+        #endregion
+
+        #region instructions
+
+        private bool executeWriteInstruction(ReadWriteRegisters instruction)
+        {
+            modbus.WriteInstructionType = instruction;
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread writeThread = new Thread(modbus.executeWriteInstructionForDeviceSetting);
+            writeThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            {
+                errorSendingsCounter = 0;
+                return true;
+            }
+            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
+            {
+                getStateOfDevice();
+                MessageBox.Show(Translations.getMessageForInstructionFailedToExecutePNTDevice(language, Translations.getState(language, modbus.ModulatorState)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else
+            {
+                MessageBox.Show(Translations.getMessageForInstructionFailedToExecutePNTDevice(language, modbus.SlaveExceptionCode.ToString()), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            return false;
+        }
+
+        private void setActualMaximalCurrent(ushort current)
+        {
+            modbus.ActualMaxCurrent = current;
+            executeWriteInstruction(ReadWriteRegisters.ACTUAL_MAXIMAL_CURRENT);
+        }
+
+        private void setOverallMaximalCurrent()
+        {
+            modbus.OverallMaxCurrent = Convert.ToUInt16(overallMaximalCurrentNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.OVERALL_MAXIMAL_CURRENT);
+        }
+
+        private void setVehicleChargingMode(VehicleChargingMode mode)
+        {
+            modbus.VehicleChargingMode = mode;
+            executeWriteInstruction(ReadWriteRegisters.CHARGING_MODE);
+        }
+
+        private void disableCharging()
+        {
+            executeWriteInstruction(ReadWriteRegisters.DISABLE_CHARGING);
+        }
+
+        private void refuseAuthorisationRFID()
+        {
+            executeWriteInstruction(ReadWriteRegisters.REFUSE_AUTHORISATION_RFID);
+        }
+
+        private void currentCapacityExceeded()
+        {
+            modbus.CurrentCapacity = CurrentCapacity.exceeded;
+            executeWriteInstruction(ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE);
+        }
+
+        private void currentCapacityAvailable()
+        {
+            modbus.CurrentCapacity = CurrentCapacity.available;
+            executeWriteInstruction(ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE);
+        }
+
+        private void authoriseInCurrentCapacityExceeded()
+        {
+            executeWriteInstruction(ReadWriteRegisters.AUTHORISE_USER_IN_CAPACITY_EXCEEDED);
+        }
+
+        private void stopChargingVehicle()
+        {
+            executeWriteInstruction(ReadWriteRegisters.STOP_CHARGING);
+        }
+
+        private void resumeChargingVehicle()
+        {
+            modbus.ActualMaxCurrent = Convert.ToUInt16(actualChargingCurrentNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.RESUME_CHARGING);
+        }
+
+        private void endChargingSession()
+        {
+            executeWriteInstruction(ReadWriteRegisters.END_CHARGING_SESSION);
+        }
+
+        private void unlockConnector()
+        {
+            executeWriteInstruction(ReadWriteRegisters.UNLOCK_CONNECTOR);
+        }
+
+        private void setRFIDAuthorisationTimeout()
+        {
+            modbus.RfidAuthorisationTimeout = Convert.ToUInt16(rfidAuthorisationTimeoutNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.RFID_AUTHORISATION_TIMEOUT);
+        }
+
+        private void setControllerModeAutoStart()
+        {
+            modbus.IsEnabledControllerModeAutoStart = (ushort)(controllerModeAutoStartEnabledRadioButton.Checked ? 1 : 0);
+            executeWriteInstruction(ReadWriteRegisters.CONTROLLER_MODE_AUTO_START);
+        }
+
+        private void setCableCapacityCheck()
+        {
+            modbus.IsEnabledCableCapacityCheck = (ushort)(cableCapacityCheckEnabledRadioButton.Checked ? 1 : 0);
+            executeWriteInstruction(ReadWriteRegisters.CABLE_CAPACITY_CHECK);
+        }
+
+        private void setCurrentTolerance()
+        {
+            modbus.CurrentTolerance = Convert.ToUInt16(currentToleranceNumericUpDown.Value * 10);
+            executeWriteInstruction(ReadWriteRegisters.CURRENT_TOLERANCE);
+        }
+
+        private void setDelayedChargingFinishedValue()
+        {
+            modbus.DelayedChargingFinishedValue = Convert.ToUInt16(delayedChargingFinishedNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.DELAYED_CHARGING_FINISHED_VALUE);
+        }
+
+        private void setPulseCountPerKWh()
+        {
+            modbus.PulseCountPerKwh = Convert.ToUInt16(pulseCountNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.EM_PULSE_COUNT);
+        }
+
+        private void setPeriodForAveraging()
+        {
+            modbus.PeriodForAveraging = Convert.ToUInt16(periodForAveragingNumericUpDown.Value);
+            executeWriteInstruction(ReadWriteRegisters.EM_PERIOD_FOR_AVERAGING);
+        }
+
+        private void setLanguagePrisaLinCH()
+        {
+            modbus.LanguagePrisaLinCH = (PrisaLinCHLanguage)languagePrisaLinCHcomboBox.SelectedItem;
+            executeWriteInstruction(ReadWriteRegisters.SET_LANGUAGE);
+        }
+
+        private void setDisplayScreen()
+        {
+            modbus.DisplayScreen = (DisplayScreen)displayScreenPrisaLinCHcomboBox.SelectedItem;
+            executeWriteInstruction(ReadWriteRegisters.SHOW_DIAGNOSTIC_DISPLAY_SCREEN);
+        }
+
+        private void enableDisableWhitelist()
+        {
+            modbus.IsEnabledRFIDWhitelist = enabledRFIDWhitelistRadioButton.Checked;
+            executeWriteInstruction(ReadWriteRegisters.RFID_WHITELIST_ENABLED);
+        }
+
+        private void setLockMode()
+        {
+            modbus.LockMode = lockModeImpulseRadioButton.Checked ? LockMode.impulse : LockMode.state;
+            executeWriteInstruction(ReadWriteRegisters.LOCK_MODE);
+        }
+
+        private void setLEDPolarity()
+        {
+            modbus.LedPolarity = ledPolarityCathodeRadioButton.Checked ? LEDPolarity.commonCathode : LEDPolarity.commonAnode;
+            executeWriteInstruction(ReadWriteRegisters.LED_POLARITY);
+        }
+
+        private void setTestFunctions(TestingFunctions function)
+        {
+            modbus.TestingFunctions = function;
+            executeWriteInstruction(ReadWriteRegisters.TEST_FUNCTIONS);
+        }
+
+        private void calibrateQuareDex()
+        {
+            if (phase1PrisaLinCHcalibrationRadioButton.Checked) modbus.LumichCalibrationMode = PrisaLinCHCalibrationMode.phase1;
+            else if (phase2PrisaLinCHcalibrationRadioButton.Checked) modbus.LumichCalibrationMode = PrisaLinCHCalibrationMode.phase2;
+            else if (phase3PrisaLinCHcalibrationRadioButton.Checked) modbus.LumichCalibrationMode = PrisaLinCHCalibrationMode.phase3;
+            else modbus.LumichCalibrationMode = PrisaLinCHCalibrationMode.all3Phases;
+            executeWriteInstruction(ReadWriteRegisters.CALIBRATE);
+        }
+
+        private void setCalibrationConstantsForQuareDex()
+        {
+            modbus.CalibrationConstants = getListCalibrationConstants();
+            executeWriteInstruction(ReadWriteRegisters.CALIBRATION_CONSTANTS);
+        }
+
+        private void terminatorSetting()
+        {
+            modbus.ActivatedTerminator = activatedTerminatorCheckBox.Checked ? TerminatorDevice.Activated : TerminatorDevice.Deactivated;
+            executeWriteInstruction(ReadWriteRegisters.RS485_TERMINATOR);
+        }
+
+        private bool deviceIdChanging()
+        {
+            modbus.NewDeviceId = Convert.ToByte(newDeviceIdNumericUpDown.Value);
+            if (executeWriteInstruction(ReadWriteRegisters.MODULATOR_ADDRESS_SETUP))
+            {
+                modbus.DeviceAddress = modbus.NewDeviceId;
+                return true;
+            }
+            return false;
+        }
+
+        private bool communicationSettings()
+        {
+            modbus.BaudrateType = (byte)baudrateComboBox.SelectedIndex;
+            modbus.Parity = (byte)parityComboBox.SelectedIndex;
+            modbus.Stopbits = (byte)stopbitsComboBox.SelectedIndex;
+            return executeWriteInstruction(ReadWriteRegisters.RS485_BAUDRATE);
+        }
+
+        private bool getParameters(bool showFailure)
+        {
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread getBytesThread = new Thread(modbus.getParameters);
+            getBytesThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            {
+                errorSendingsCounter = 0;
+                return true;
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData) getStateOfDevice();
+            if (showFailure) MessageBox.Show(Translations.getMessageForFailedToReadData(language, Constants.getDeviceName(deviceType)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
+        private bool getTerminatorSettings(int tries, bool retryAfterTimeout)
+        {
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread getDataThread = new Thread(modbus.getTerminatorSettings);
+            getDataThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            {
+                errorSendingsCounter = 0;
+                return true;
+            }
+            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData && retryAfterTimeout && tries < 1)
+            {
+                return getTerminatorSettings(tries + 1, retryAfterTimeout);
+            }
+            return false;
+        }
+
+        private bool getCalibrationConstants()
+        {
+            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
+            Thread getDataThread = new Thread(modbus.getCalibrationConstants);
+            getDataThread.Start();
+
+            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
+            {
+                Application.DoEvents();
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            {
+                errorSendingsCounter = 0;
+                return true;
+            }
+
+            if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData) getStateOfDevice();
+            MessageBox.Show(Translations.getMessageForFailedToReadData(language, Constants.getDeviceName(deviceType)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            return false;
+        }
+
         #endregion
 
     }
