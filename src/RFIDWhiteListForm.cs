@@ -1,6 +1,5 @@
 using System;
 using System.Text.RegularExpressions;
-using System.Threading;
 using System.Windows.Forms;
 using SolveTix.Classes;
 
@@ -31,17 +30,10 @@ namespace SolveTix
 
         private void readWhitelist()
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getDataThread = new Thread(modbus.getRFIDWhitelist);
-            getDataThread.Start();
-
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
+            InstructionExecutionState result = MainForm.runBackground(modbus, modbus.getRFIDWhitelist);
 
             rfidWhitelistListBox.Items.Clear();
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            if (result == InstructionExecutionState.Successful)
             {
                 for (int i = 0; i < modbus.RfidWhitelist.Whitelist.Count; i++)
                 {
@@ -61,20 +53,13 @@ namespace SolveTix
         private void executeWriteInstruction(ReadWriteRegisters instruction)
         {
             modbus.WriteInstructionType = instruction;
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread sendDataThread = new Thread(modbus.executeWriteInstructionForDeviceSetting);
-            sendDataThread.Start();
+            InstructionExecutionState result = MainForm.runBackground(modbus, modbus.executeWriteInstructionForDeviceSetting);
 
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
+            if (result == InstructionExecutionState.Failed)
             {
                 MessageBox.Show(Translations.getMessageForInstructionFailedToExecutePNTDevice(language, modbus.SlaveExceptionCode.ToString()), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
+            else if (result == InstructionExecutionState.FailedToSentData)
             {
                 MessageBox.Show(Translations.getMessageForInstructionFailedToExecutePNTDevice(language, Translations.getState(language, DeviceState.TIMEOUT)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }

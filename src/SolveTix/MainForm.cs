@@ -409,31 +409,41 @@ namespace SolveTix
         }
 
         /// <summary>
-        /// Runs a read of modbus on its own thread, as the wrappers above do
+        /// Runs a read or write of modbus on its own thread and waits for it, as the wrappers above do
         /// </summary>
-        /// <returns>true when the read was successful</returns>
-        private bool getDataBackground(ThreadStart read)
+        /// <returns>the state the read or write ended in</returns>
+        internal static InstructionExecutionState runBackground(NModbus4Communication modbus, ThreadStart work)
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getDataThread = new Thread(read);
-            getDataThread.Start();
+            Thread workThread = new Thread(work);
+            workThread.Start();
 
             while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
             {
                 Application.DoEvents();
             }
+            return modbus.InstructionExecutionState;
+        }
 
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+        /// <summary>
+        /// Runs a read of modbus on its own thread, as the wrappers above do
+        /// </summary>
+        /// <returns>true when the read was successful</returns>
+        private bool getDataBackground(ThreadStart read)
+        {
+            InstructionExecutionState result = runBackground(modbus, read);
+
+            if (result == InstructionExecutionState.Successful)
             {
                 errorSendingsCounter = 0;
                 return true;
             }
-            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
+            else if (result == InstructionExecutionState.FailedToSentData)
             {
                 Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - Timeout " + read.Method.Name + "()");
                 this.getStateOfDevice();
             }
-            else if (modbus.InstructionExecutionState == InstructionExecutionState.Failed)
+            else if (result == InstructionExecutionState.Failed)
             {
                 Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond + " - Failed " + read.Method.Name + "()");
             }
@@ -495,14 +505,7 @@ namespace SolveTix
         /// <returns>true when the device answered</returns>
         private bool getStateOfDevice()
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getStateThread = new Thread(modbus.getStateNoReturn);
-            getStateThread.Start();
-
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
+            runBackground(modbus, modbus.getStateNoReturn);
 
             // Mono words a write timeout "The operation has timed-out", which getStateNoReturn reports as Failed
             if (modbus.ModulatorState == DeviceState.TIMEOUT || modbus.InstructionExecutionState == InstructionExecutionState.Failed)

@@ -40,7 +40,7 @@ namespace SolveTix.Tests
         [Fact]
         public void ConnectReadsTheSettingsAndDisconnectUndoesIt()
         {
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 Assert.Equal("QuareDex RS485 | Address: 1 | Firmware: 2.14.10_P01 |", status(form));
                 Assert.Equal(32, Ui.Get<NumericUpDown>(form, "overallMaximalCurrentNumericUpDown").Value);
@@ -65,7 +65,7 @@ namespace SolveTix.Tests
         [Fact]
         public void LiveStatusFollowsTheDeviceUntilItFallsSilent()
         {
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 Assert.True(Ui.WaitUntil(() => Ui.Get<TextBox>(form, "statusQuaredexTextBox").ForeColor == Constants.Green));
                 Assert.Equal("No vehicle connected", text(form, "statusQuaredexTextBox"));
@@ -95,7 +95,7 @@ namespace SolveTix.Tests
         [Fact]
         public void RfidRequestIsAuthorisedOrRefused()
         {
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 device.Set(1046, 0x12);
                 device.Set(1047, 0x34);
@@ -126,7 +126,7 @@ namespace SolveTix.Tests
         [Fact]
         public void RfidAuthorisationEndedByTheDeviceIsLogged()
         {
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 device.Set(1030, 1 | 32);
                 waitForRequest(form);
@@ -146,7 +146,7 @@ namespace SolveTix.Tests
         {
             string[] idleDisabled = { "setActualChargingCurrentButton", "currentCapacityAvailableButton", "authoriseInCurrentCapacityExceededButton",
                                       "stopChargingButton", "resumeChargingButton", "endChargingSessionButton" };
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 foreach (string name in idleDisabled)
                     Assert.True(Ui.WaitUntil(() => !Ui.Get<Button>(form, name).Enabled), name);
@@ -160,7 +160,7 @@ namespace SolveTix.Tests
         [Fact]
         public void CalibrationModeShowsTheCurrentsWhenNotCharging()
         {
-            connected((device, form) =>
+            Ui.Connected((form, device) =>
             {
                 device.Set(1031, 7);
                 device.Set(1032, 3);
@@ -170,22 +170,6 @@ namespace SolveTix.Tests
                 Ui.Click(form, "actualCurrentCalibModeToolStripMenuItem");
                 Assert.True(Ui.WaitUntil(() => text(form, "phase1ActCurrentTextBox") == "7.3 A"), text(form, "phase1ActCurrentTextBox"));
             });
-        }
-
-        static void connected(Action<QuareDexDevice, MainForm> test)
-        {
-            using (QuareDexDevice device = new QuareDexDevice())
-            {
-                MainForm form = Ui.ShowConnected();
-                try
-                {
-                    test(device, form);
-                }
-                finally
-                {
-                    form.Close();
-                }
-            }
         }
 
         static void waitForRequest(MainForm form)

@@ -14,8 +14,7 @@ namespace SolveTix.Tests
         [Fact]
         public void GetParametersShowsTheDeviceValues()
         {
-            using (new QuareDexDevice())
-            using (MainForm form = Ui.ShowConnected())
+            Ui.Connected((form, device) =>
             {
                 string text = null;
                 using (new Ui(onForm: f => { text = Ui.Get<TextBox>(f, "dataTextBox").Text; f.Close(); }))
@@ -23,7 +22,7 @@ namespace SolveTix.Tests
 
                 Assert.Contains("Overall maximal current: 32 A", text);
                 Assert.Contains("RFID whitelist charging current: 16 A", text);
-            }
+            });
         }
 
         [Fact]
@@ -33,14 +32,14 @@ namespace SolveTix.Tests
             {
                 form.Show();
                 bool openAfterWrongPassword = false;
-                using (Ui ui = new Ui(onForm: f => later(f, () =>
+                using (Ui ui = new Ui(onForm: f =>
                 {
                     Ui.Get<TextBox>(f, "passwordTextBox").Text = "wrong";
                     Ui.Click(f, "okButton");
                     openAfterWrongPassword = f.Visible;
                     Ui.Get<TextBox>(f, "passwordTextBox").Text = password;
                     Ui.Click(f, "okButton");
-                })))
+                }))
                 {
                     Ui.Click(form, "showAdvancedSettingsToolStripMenuItem");
                     Assert.Equal(new[] { "Wrong password." }, ui.Messages);
@@ -55,8 +54,7 @@ namespace SolveTix.Tests
         [Fact]
         public void WhitelistListsAddsAndRemovesCardsAndSetsTheCurrent()
         {
-            using (QuareDexDevice device = new QuareDexDevice())
-            using (MainForm form = Ui.ShowConnected())
+            Ui.Connected((form, device) =>
             {
                 string[] before = null, after = null;
                 showWhitelist(form, f =>
@@ -76,7 +74,7 @@ namespace SolveTix.Tests
                 Assert.Equal(0xFF, device.WaitForWrite(1302));
                 Assert.Equal(20, device.WaitForWrite(1301));
                 Assert.Equal(new[] { " 1. empty", " 2. 0A0B0C0D" }, after.Take(2));
-            }
+            });
         }
 
         [Fact]
@@ -88,8 +86,7 @@ namespace SolveTix.Tests
                                                   @"(?m)^(13(0[6-9]|[1-4]\d)) = 0xFF", match => match.Groups[1].Value + " = " + (int.Parse(match.Groups[1].Value) - 1302)));
             try
             {
-                using (QuareDexDevice device = new QuareDexDevice(dataFile: data))
-                using (MainForm form = Ui.ShowConnected())
+                Ui.Connected((form, device) =>
                 {
                     Ui ui = showWhitelist(form, f =>
                     {
@@ -107,7 +104,7 @@ namespace SolveTix.Tests
                         "The card 1234ABCD is already in the whitelist.",
                         "The whitelist is full (12 cards). Remove a card first."
                     }, ui.Messages);
-                }
+                }, data);
             }
             finally
             {
@@ -121,11 +118,11 @@ namespace SolveTix.Tests
         /// </summary>
         private static Ui showWhitelist(MainForm form, Action<Form> steps)
         {
-            using (new Ui(onForm: f => later(f, () => { Ui.Get<TextBox>(f, "passwordTextBox").Text = password; Ui.Click(f, "okButton"); })))
+            using (new Ui(onForm: f => { Ui.Get<TextBox>(f, "passwordTextBox").Text = password; Ui.Click(f, "okButton"); }))
                 Ui.Click(form, "showAdvancedSettingsToolStripMenuItem");
             Ui.Get<TabControl>(form, "mainTabControl").SelectedTab = Ui.Get<TabPage>(form, "advancedSettingsTabPage");
 
-            using (Ui ui = new Ui(onForm: f => later(f, () => { steps(f); f.Close(); })))
+            using (Ui ui = new Ui(onForm: f => { steps(f); f.Close(); }))
             {
                 Ui.Click(form, "showRFIDwhiteListButton");
                 return ui;
@@ -135,15 +132,6 @@ namespace SolveTix.Tests
         private static string[] list(Form whitelist)
         {
             return Ui.Get<ListBox>(whitelist, "rfidWhitelistListBox").Items.Cast<string>().ToArray();
-        }
-
-        /// <summary>
-        /// Runs the steps once the watcher's tick is over: under Mono a timer does not tick again
-        /// while its own handler runs, so a message box opened from the handler would never be answered.
-        /// </summary>
-        private static void later(Form form, Action steps)
-        {
-            form.BeginInvoke((MethodInvoker)(() => steps()));
         }
     }
 }

@@ -208,21 +208,12 @@ namespace SolveTix.Tests
         /// </summary>
         static void run(Action<MainForm, QuareDexDevice> test, string dataFile = null)
         {
-            using (QuareDexDevice device = new QuareDexDevice(dataFile: dataFile))
+            Ui.Connected((form, device) =>
             {
-                MainForm form = Ui.ShowConnected();
-                try
-                {
-                    Ui.Click(form, "allFunctionModeToolStripMenuItem");
-                    Assert.True(Ui.WaitUntil(() => Ui.Get<Button>(form, "stopChargingButton").Enabled));
-                    test(form, device);
-                }
-                finally
-                {
-                    form.Close();
-                    form.Dispose();
-                }
-            }
+                Ui.Click(form, "allFunctionModeToolStripMenuItem");
+                Assert.True(Ui.WaitUntil(() => Ui.Get<Button>(form, "stopChargingButton").Enabled));
+                test(form, device);
+            }, dataFile);
         }
 
         /// <summary>Clicks a button on its tab page, which shows no message, and returns the value written to <paramref name="register"/>.</summary>

@@ -49,7 +49,12 @@ namespace SolveTix.Tests
                     form.DialogResult = messageBoxAnswer;
                 }
                 else if (form.Modal && onForm != null)
-                    onForm(form);
+                {
+                    // after this tick: under Mono a timer does not tick while its own handler runs,
+                    // so a message box opened by onForm would never be answered
+                    Form modal = form;
+                    form.BeginInvoke((MethodInvoker)(() => onForm(modal)));
+                }
             }
         }
 
@@ -77,6 +82,26 @@ namespace SolveTix.Tests
             Assert.True(WaitUntil(() => Get<ToolStripStatusLabel>(form, "deviceToolStripStatusLabel").Text.StartsWith("QuareDex RS485 |")),
                         "not connected: " + Get<ToolStripStatusLabel>(form, "deviceToolStripStatusLabel").Text);
             return form;
+        }
+
+        /// <summary>
+        /// Starts the device stand-in (with another register file if given), opens the connected main window,
+        /// runs the test and closes the window.
+        /// </summary>
+        public static void Connected(Action<MainForm, QuareDexDevice> test, string dataFile = null)
+        {
+            using (QuareDexDevice device = new QuareDexDevice(dataFile: dataFile))
+            using (MainForm form = ShowConnected())
+            {
+                try
+                {
+                    test(form, device);
+                }
+                finally
+                {
+                    form.Close();
+                }
+            }
         }
 
         /// <summary>Pumps messages until the condition holds; false when the time is up.</summary>

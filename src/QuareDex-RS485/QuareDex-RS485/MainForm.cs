@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using WinFormAnimation;
 using SolveTix.Classes;
@@ -682,21 +681,14 @@ namespace SolveTix
         private bool executeWriteInstruction(ReadWriteRegisters instruction)
         {
             modbus.WriteInstructionType = instruction;
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread writeThread = new Thread(modbus.executeWriteInstructionForDeviceSetting);
-            writeThread.Start();
+            InstructionExecutionState result = runBackground(modbus, modbus.executeWriteInstructionForDeviceSetting);
 
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            if (result == InstructionExecutionState.Successful)
             {
                 errorSendingsCounter = 0;
                 return true;
             }
-            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData)
+            else if (result == InstructionExecutionState.FailedToSentData)
             {
                 getStateOfDevice();
                 MessageBox.Show(Translations.getMessageForInstructionFailedToExecutePNTDevice(language, Translations.getState(language, modbus.ModulatorState)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -894,43 +886,22 @@ namespace SolveTix
 
         private bool getParameters(bool showFailure)
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getBytesThread = new Thread(modbus.getParameters);
-            getBytesThread.Start();
+            if (getDataBackground(modbus.getParameters)) return true;
 
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
-            {
-                errorSendingsCounter = 0;
-                return true;
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData) getStateOfDevice();
             if (showFailure) MessageBox.Show(Translations.getMessageForFailedToReadData(language, Constants.getDeviceName(deviceType)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
 
         private bool getTerminatorSettings(int tries, bool retryAfterTimeout)
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getDataThread = new Thread(modbus.getTerminatorSettings);
-            getDataThread.Start();
+            InstructionExecutionState result = runBackground(modbus, modbus.getTerminatorSettings);
 
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
+            if (result == InstructionExecutionState.Successful)
             {
                 errorSendingsCounter = 0;
                 return true;
             }
-            else if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData && retryAfterTimeout && tries < 1)
+            else if (result == InstructionExecutionState.FailedToSentData && retryAfterTimeout && tries < 1)
             {
                 return getTerminatorSettings(tries + 1, retryAfterTimeout);
             }
@@ -939,22 +910,8 @@ namespace SolveTix
 
         private bool getCalibrationConstants()
         {
-            modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getDataThread = new Thread(modbus.getCalibrationConstants);
-            getDataThread.Start();
+            if (getDataBackground(modbus.getCalibrationConstants)) return true;
 
-            while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
-            {
-                Application.DoEvents();
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.Successful)
-            {
-                errorSendingsCounter = 0;
-                return true;
-            }
-
-            if (modbus.InstructionExecutionState == InstructionExecutionState.FailedToSentData) getStateOfDevice();
             MessageBox.Show(Translations.getMessageForFailedToReadData(language, Constants.getDeviceName(deviceType)), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             return false;
         }
