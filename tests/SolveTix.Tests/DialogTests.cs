@@ -52,7 +52,7 @@ namespace SolveTix.Tests
         }
 
         [Fact]
-        public void WhitelistListsAddsAndRemovesCardsAndSetsTheCurrent()
+        public void WhitelistIsEnabledListsAddsAndRemovesCardsAndSetsTheCurrent()
         {
             Ui.Connected((form, device) =>
             {
@@ -68,6 +68,10 @@ namespace SolveTix.Tests
                     Ui.Click(f, "setChargingCurrentButton");
                     after = list(f);
                 });
+
+                Ui.Get<RadioButton>(form, "enabledRFIDWhitelistRadioButton").Checked = true;
+                Ui.Click(form, "setEnableWhitelistButton");
+                Assert.Equal(1, device.WaitForWrite(1300));
 
                 Assert.Equal(new[] { " 1. 1234ABCD", " 2. empty" }, before.Take(2));
                 Assert.Equal(new[] { 0x0A, 0x0B, 0x0C, 0x0D }, new[] { 1306, 1307, 1308, 1309 }.Select(address => device.WaitForWrite(address)));
