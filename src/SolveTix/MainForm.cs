@@ -32,6 +32,7 @@ namespace SolveTix
         int errorSendingsCounter = 0;
         bool communicationInProgress = false;
         bool isDeviceConnected = false;
+        bool closeAfterCommunication = false;
 
         bool needToSetPrisaLinCHStatusColor = false;
         bool rfidAuthorisationInProgress = false;
@@ -75,6 +76,14 @@ namespace SolveTix
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
+            // under Mono a DoEvents of the refresh's reads would take the quit message of a window closed meanwhile
+            if (communicationInProgress)
+            {
+                closeAfterCommunication = true;
+                e.Cancel = true;
+                return;
+            }
+
             refreshTimer.Stop();
             lumichStatusTimer.Stop();
             modbus.Close();
@@ -497,6 +506,9 @@ namespace SolveTix
             }
 
             communicationInProgress = false;
+
+            // the window was closed during these reads: close it now, outside their DoEvents
+            if (closeAfterCommunication) this.BeginInvoke((MethodInvoker)this.Close);
         }
 
         /// <summary>
