@@ -117,7 +117,7 @@ namespace SolveTix.Tests
         }
 
         [Fact]
-        public void CalibrationCalibratesReadsAndWritesConstants()
+        public void CalibrationCalibratesReadsWritesAndCopiesConstants()
         {
             run((form, device) =>
             {
@@ -138,6 +138,9 @@ namespace SolveTix.Tests
                 Assert.Equal(0x01, click(form, device, service, "setCalibrationConstPrisaLinCHbutton", 1289));
                 Assert.Equal(0xAB, device.WaitForWrite(1286));
                 Assert.Equal(0x1B, device.WaitForWrite(1293));
+
+                click(form, device, service, "copyCalibConstantsToClipboardButton");
+                Assert.Equal("10 11 12 13\tAB CD EF 01\t18 19 1A 1B", Clipboard.GetText());
             });
         }
 
