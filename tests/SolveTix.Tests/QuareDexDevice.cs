@@ -54,7 +54,7 @@ namespace SolveTix.Tests
             reader = new Thread(readOutput) { IsBackground = true, Name = "QuareDexDevice output" };
             reader.Start();
 
-            if (!waitForLine(0, line => line == "ready", startTimeoutMs))
+            if (waitForLine(0, line => line == "ready", startTimeoutMs) == null)
             {
                 if (process.WaitForExit(1000)) process.WaitForExit();     // lets its last error lines arrive
                 string reason = describe();
@@ -77,7 +77,7 @@ namespace SolveTix.Tests
             process.StandardInput.Write(address + " " + value + "\n");
             process.StandardInput.Flush();
             string echo = "set " + address + " = " + value;
-            if (!waitForLine(from, line => line == echo, 5000))
+            if (waitForLine(from, line => line == echo, 5000) == null)
                 throw new TimeoutException("The QuareDex stand-in did not confirm \"" + echo + "\". " + describe());
         }
 
@@ -89,22 +89,10 @@ namespace SolveTix.Tests
         public int WaitForWrite(int address, int timeoutMs = 5000)
         {
             string prefix = "write " + address + " = ";
-            DateTime end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
-            lock (sync)
-            {
-                while (true)
-                {
-                    for (int i = lines.Count - 1; i >= writesFrom; i--)
-                    {
-                        if (lines[i].StartsWith(prefix, StringComparison.Ordinal))
-                            return int.Parse(lines[i].Substring(prefix.Length));
-                    }
-                    int left = (int)(end - DateTime.UtcNow).TotalMilliseconds;
-                    if (left <= 0 || outputEnded)
-                        throw new TimeoutException("The program wrote nothing to register " + address + ". " + describe());
-                    Monitor.Wait(sync, left);
-                }
-            }
+            string line = waitForLine(writesFrom, candidate => candidate.StartsWith(prefix, StringComparison.Ordinal), timeoutMs);
+            if (line == null)
+                throw new TimeoutException("The program wrote nothing to register " + address + ". " + describe());
+            return int.Parse(line.Substring(prefix.Length));
         }
 
         /// <summary>Forgets the writes seen so far.</summary>
@@ -181,20 +169,20 @@ namespace SolveTix.Tests
             }
         }
 
-        private bool waitForLine(int from, Func<string, bool> match, int timeoutMs)
+        /// <summary>The last line from <paramref name="from"/> on that matches, waiting for one; null when none comes.</summary>
+        private string waitForLine(int from, Func<string, bool> match, int timeoutMs)
         {
             DateTime end = DateTime.UtcNow.AddMilliseconds(timeoutMs);
             lock (sync)
             {
                 while (true)
                 {
-                    for (int i = from; i < lines.Count; i++)
+                    for (int i = lines.Count - 1; i >= from; i--)
                     {
-                        if (match(lines[i])) return true;
+                        if (match(lines[i])) return lines[i];
                     }
-                    from = lines.Count;
                     int left = (int)(end - DateTime.UtcNow).TotalMilliseconds;
-                    if (left <= 0 || outputEnded) return false;
+                    if (left <= 0 || outputEnded) return null;
                     Monitor.Wait(sync, left);
                 }
             }
