@@ -163,11 +163,16 @@ namespace SolveTix.Tests
 
                 Ui.Click(form, "connectButton");        // the device restarted at its new address
                 Assert.True(Ui.WaitUntil(() => Ui.Get<TabControl>(form, "mainTabControl").Enabled));
-                Ui.Get<ComboBox>(form, "baudrateComboBox").SelectedIndex = 0;
+                Ui.Get<ComboBox>(form, "baudrateComboBox").SelectedIndex = 4;
                 Ui.Get<ComboBox>(form, "parityComboBox").SelectedIndex = 2;
-                Ui.Get<ComboBox>(form, "stopbitsComboBox").SelectedIndex = 1;
+                Ui.Get<ComboBox>(form, "stopbitsComboBox").SelectedIndex = 0;
                 Assert.StartsWith("Communication setting was changed.", click(form, device, deviceTab, "setCommunicationSettingsButton").Single());
-                Assert.Equal(new[] { 0, 2, 1 }, new[] { 807, 808, 809 }.Select(register => device.WaitForWrite(register)));
+                Assert.Equal(new[] { 4, 2, 0 }, new[] { 807, 808, 809 }.Select(register => device.WaitForWrite(register)));
+
+                // Even parity alone (115200, One as before), which a pty does not keep
+                using (new Ui(messageBoxAnswer: DialogResult.OK))
+                    Ui.Click(form, "connectButton");
+                Assert.True(Ui.WaitUntil(() => Ui.Get<TabControl>(form, "mainTabControl").Enabled));
             });
         }
 
