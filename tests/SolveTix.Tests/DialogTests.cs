@@ -92,8 +92,10 @@ namespace SolveTix.Tests
             {
                 Ui.Connected((form, device) =>
                 {
+                    Form whitelist = null;
                     Ui ui = showWhitelist(form, f =>
                     {
+                        whitelist = f;
                         foreach (string card in new[] { "1234ABC", "1234ABCG", "1234abcd", "CAFE0001" })
                         {
                             Ui.Get<TextBox>(f, "rfidTextBox").Text = card;
@@ -108,6 +110,8 @@ namespace SolveTix.Tests
                         "The card 1234ABCD is already in the whitelist.",
                         "The whitelist is full (12 cards). Remove a card first."
                     }, ui.Messages);
+                    // disposed once closed: under Mono its finalizer with the message boxes it owns can end the program
+                    Assert.True(whitelist.IsDisposed);
                 }, data);
             }
             finally

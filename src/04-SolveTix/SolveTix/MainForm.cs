@@ -112,6 +112,7 @@ namespace SolveTix
                     mainTabControl.TabPages.Add(advancedSettingsTabPage);
                 showAdvancedSettingsToolStripMenuItem.Visible  = false;
 			}
+			logInForm.Dispose();
 		}
 
 		#endregion

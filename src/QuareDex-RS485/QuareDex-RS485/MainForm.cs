@@ -146,6 +146,7 @@ namespace SolveTix
                     enableControlButtons();
                     ShowReceivedDataForm srd = new ShowReceivedDataForm(data, maxLength * 8);
                     srd.ShowDialog();
+                    srd.Dispose();
                     enableControlButtons();
                 }
                 else enableControlButtons();
@@ -639,6 +640,7 @@ namespace SolveTix
             blockBackroundCommunication();       
             RFIDWhiteListForm rfidForm = new RFIDWhiteListForm(language, modbus, readTimeout, writeTimeout);
             rfidForm.ShowDialog();
+            rfidForm.Dispose();
             unblockBackroundCommunication();
 
         }
