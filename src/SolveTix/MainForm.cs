@@ -1021,6 +1021,8 @@ namespace SolveTix
             {
                 MessageBox.Show(Translations.getMessageForCOMPortFailedToOpen(this.language, this.serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+
+            this.unblockBackroundCommunication();
         }
 
         private void clearTotalCurrentButton_Click(object sender, EventArgs e)

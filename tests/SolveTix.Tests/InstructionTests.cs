@@ -183,7 +183,7 @@ namespace SolveTix.Tests
             try
             {
                 string original = Path.Combine(QuareDexDevice.FindRepositoryRoot(), "stubs", "quaredex", "quaredex.txt");
-                File.WriteAllLines(dataFile, File.ReadAllLines(original).Where(line => !line.StartsWith("770 ")));
+                File.WriteAllLines(dataFile, File.ReadAllLines(original).Where(line => !line.StartsWith("770 ") && !line.StartsWith("807 ")));
                 run((form, device) =>
                 {
                     Action assertUsable = () =>
@@ -196,6 +196,12 @@ namespace SolveTix.Tests
                     Assert.Equal(new[] { "Execution of instruction failed. Device status: Illegal_data_address." },
                                  click(form, device, quaredex, "disableVehicleChargingButton"));
                     assertUsable();
+
+                    // a refused communication Set (the stand-in lacks 807) leaves the live refresh running
+                    Assert.Equal(new[] { "Execution of instruction failed. Device status: Illegal_data_address." },
+                                 click(form, device, deviceTab, "setCommunicationSettingsButton"));
+                    device.Set(1030, 32 | 11);      // vehicle connected
+                    Assert.True(Ui.WaitUntil(() => Ui.Get<TextBox>(form, "statusQuaredexTextBox").Text == "Vehicle connected"));
 
                     // no answer: the stand-in moves to address 7
                     device.Set(775, 7);
