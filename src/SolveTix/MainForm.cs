@@ -936,6 +936,8 @@ namespace SolveTix
             {
                 MessageBox.Show(Translations.getMessageForCOMPortFailedToOpen(this.language, this.serialPortName), Constants.applicationName, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+
+            this.unblockBackroundCommunication();
         }
 
         private void getTerminatorButton_Click(object sender, EventArgs e)

@@ -208,6 +208,12 @@ namespace SolveTix.Tests
                     Assert.Equal(new[] { "Getting information from QuareDex RS485 device failed." },
                                  click(form, device, quaredex, "getParametersFromQuaredexButton"));
                     assertUsable();
+
+                    // an address change without answer leaves the live refresh running too
+                    Assert.StartsWith("Execution of instruction failed.", click(form, device, deviceTab, "changeDeviceIDButton").Single());
+                    device.Set(775, 1);
+                    device.Set(1030, 0);            // no vehicle
+                    Assert.True(Ui.WaitUntil(() => Ui.Get<TextBox>(form, "statusQuaredexTextBox").Text == "No vehicle connected"));
                 }, dataFile);
             }
             finally
