@@ -259,11 +259,11 @@ namespace SolveTix
         {
             if (statusQuaredexTextBox.Text.Length > 0)
             {
-                setPrisaLinCHATARGERStatusColor();
+                setPrisaLinCHStatusColor();
             }
         }
 
-        private void setPrisaLinCHATARGERStatusColor()
+        private void setPrisaLinCHStatusColor()
         {
             if (!isPPmissing)
             {

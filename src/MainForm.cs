@@ -24,8 +24,8 @@ namespace SolveTix
         int writeTimeout = Constants.timeout;
 
         Language language = Language.English;
-        DeviceType deviceType = DeviceType.SolveTix;
-        string deviceName = Constants.deviceSolveTix;
+        DeviceType deviceType = DeviceType.QuareDex;
+        string deviceName = Constants.deviceQuareDex;
         byte deviceAddress = 1;
         string actualFwVersion = "";
 
@@ -368,7 +368,7 @@ namespace SolveTix
         private void getTotalConsumptionInputFromQuareDex()
         {
             modbus.InstructionExecutionState = InstructionExecutionState.InProgress;
-            Thread getDataThread = new Thread(modbus.geTotalConsumptionFromQuareDex);
+            Thread getDataThread = new Thread(modbus.getTotalConsumptionFromQuareDex);
             getDataThread.Start();
 
             while (modbus.InstructionExecutionState == InstructionExecutionState.InProgress)
@@ -468,7 +468,7 @@ namespace SolveTix
                 StatusQuareDex previousStatus = modbus.QuaredexStatus;
                 bool wasVehicleConnected = modbus.IsVehicleConnected;
 
-                if (this.getDataBackground(modbus.getStatusFromOnQuareDex) == true)
+                if (this.getDataBackground(modbus.getStatusFromQuareDex) == true)
                 {
                     if (modbus.QuaredexStatus != previousStatus)
                         needToSetPrisaLinCHStatusColor = true;
@@ -570,7 +570,7 @@ namespace SolveTix
                         stateToolStripStatusLabel.Text = Translations.getTextForStateForToolStip(language, Translations.getState(language, modbus.ModulatorState));
                         stateToolStripStatusLabel.ForeColor = Constants.getColorForState(modbus.ModulatorState);
 
-                        if (deviceType == DeviceType.SolveTix)
+                        if (deviceType == DeviceType.QuareDex)
                         {
                             deviceToolStripStatusLabel.ToolTipText = "Uptime counter: " + modbus.getUptimeCounterString();
                             toolTip.SetToolTip(statusStrip1, deviceToolStripStatusLabel.ToolTipText);
@@ -580,7 +580,7 @@ namespace SolveTix
                             if (needToSetPrisaLinCHStatusColor)
                             {
                                 needToSetPrisaLinCHStatusColor = false;
-                                this.setPrisaLinCHATARGERStatusColor();
+                                this.setPrisaLinCHStatusColor();
                                 lumichStatusTimer.Start();
                             }
 
@@ -867,7 +867,7 @@ namespace SolveTix
                                 else if (isPPmissing == true)
                                 {
                                     isPPmissing = false;
-                                    this.setPrisaLinCHATARGERStatusColor();
+                                    this.setPrisaLinCHStatusColor();
                                 }
                             }
 

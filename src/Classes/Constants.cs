@@ -101,8 +101,8 @@ namespace SolveTix.Classes
             {
                 case DeviceType.PNT:
                     return "PNT";
-                case DeviceType.SolveTix:
-                    return deviceSolveTix;
+                case DeviceType.QuareDex:
+                    return deviceQuareDex;
             }
             return "PrisaLinBOX SLM";
         }
@@ -248,7 +248,7 @@ namespace SolveTix.Classes
         public static int failedToSentDataTimeout = 10;
         public static int timeout = 500;
         public static string applicationName = "SLM Control";
-        public static string deviceSolveTix = "QuareDex RS485";
+        public static string deviceQuareDex = "QuareDex RS485";
         public static byte minorVersionRFIDWhitelist = 8;
         public static byte minorVersionLockMode = 10;
         public static byte maxDataCountForSendingData = 16;

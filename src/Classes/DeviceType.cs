@@ -4,6 +4,6 @@ namespace SolveTix.Classes
     {
         PNT = 0x00,
         SLM = 0x80,
-        SolveTix = 0xFF
+        QuareDex = 0xFF
     };
 }

@@ -600,7 +600,7 @@ namespace SolveTix.Classes
             }
         }
 
-        public void getStatusFromOnQuareDex()
+        public void getStatusFromQuareDex()
         {
             try
             {
@@ -718,7 +718,7 @@ namespace SolveTix.Classes
             }
         }
 
-        public void geTotalConsumptionFromQuareDex()
+        public void getTotalConsumptionFromQuareDex()
         {
             try
             {
