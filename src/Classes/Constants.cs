@@ -126,8 +126,6 @@ namespace SolveTix.Classes
 
         public static ushort[] Combine(ushort[] first, ushort[] second)
         {
-            ushort[] ret = first.Concat(second)
-                   .ToArray();
             return first.Concat(second)
                    .ToArray();
         }
@@ -206,9 +204,9 @@ namespace SolveTix.Classes
         public static uint getUInt32FromTwoUInt16(ushort high, ushort low)
         {
             if (BitConverter.IsLittleEndian)
-                return (uint)((uint)low + ((uint)high << 16));
+                return (uint)low + ((uint)high << 16);
             else
-                return (uint)((uint)high + ((uint)low << 16));
+                return (uint)high + ((uint)low << 16);
         }
 
         public static byte[] getBoolByteArrayFromByte(byte b)

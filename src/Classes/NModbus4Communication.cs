@@ -805,10 +805,8 @@ namespace SolveTix.Classes
             try
             {
                 //reading charging current mode, vehicle charging mode, maximal and actual charging current
-                ushort[] response1;
-                ushort[] response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 768, 2);
-                response1 = response2;
-                response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 800, 6);
+                ushort[] response1 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 768, 2);
+                ushort[] response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 800, 6);
                 response1 = Constants.Combine(response1, response2);
                 response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 848, 2);
                 response1 = Constants.Combine(response1, response2);
@@ -933,7 +931,7 @@ namespace SolveTix.Classes
                         break;
 
                     case ReadWriteRegisters.REFUSE_AUTHORISATION_RFID:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 771, (ushort)0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, 771, 0);
                         break;
 
                     case ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE:
@@ -945,19 +943,19 @@ namespace SolveTix.Classes
                         break;
 
                     case ReadWriteRegisters.STOP_CHARGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 773, (ushort)0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, 773, 0);
                         break;
 
                     case ReadWriteRegisters.RESUME_CHARGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 776, (ushort)actualMaxCurrent);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, 776, actualMaxCurrent);
                         break;
 
                     case ReadWriteRegisters.END_CHARGING_SESSION:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 778, (ushort)0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, 778, 0);
                         break;
 
                     case ReadWriteRegisters.UNLOCK_CONNECTOR:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 774, (ushort)0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, 774, 0);
                         break;
 
                     case ReadWriteRegisters.CALIBRATE:

@@ -368,12 +368,12 @@ namespace SolveTix.Classes
         {
             switch (chargingMode)
             {
-                case (ushort)0x00:
+                case 0x00:
                     if (controllerModeAutoStart == 0x0000) return "Controller mode";
                     else return "Controller mode (auto start)";
-                case (ushort)0x01:
+                case 0x01:
                     return "Stand-alone mode";
-                case (ushort)0x02:
+                case 0x02:
                     return "Authorisation controller mode";
                 default:
                     return "";
