@@ -444,7 +444,7 @@ namespace SolveTix.Classes
             {
                 try
                 {
-                    ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 100, 1);
+                    ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.DEVICE_STATE_AND_TYPE, 1);
                     if (response != null)
                     {
                         if (response.Length > 0)
@@ -489,7 +489,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 100, 1);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.DEVICE_STATE_AND_TYPE, 1);
                 if (response != null)
                 {
                     if (response.Length > 0)
@@ -519,7 +519,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1028, 2);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.UPTIME_COUNTER, 2);
                 if (response != null)
                 {
                     if (response.Length > 1)
@@ -552,7 +552,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1024, 4);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.SOFTWARE_VERSION, 4);
                 if (response != null)
                 {
                     if (response.Length > 0)
@@ -580,7 +580,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 806, 1);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.RS485_TERMINATOR, 1);
                 if (response != null)
                 {
                     if (response.Length > 0)
@@ -604,7 +604,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1030, 1);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.QUAREDEX_STATUS, 1);
                 if (response != null)
                 {
                     if (response.Length > 0)
@@ -638,7 +638,7 @@ namespace SolveTix.Classes
             {
                 ushort sizeOfPointers = 3;
 
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1031, (ushort)(sizeOfPointers * 2));
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.ACTUAL_CURRENT, (ushort)(sizeOfPointers * 2));
                 if (response != null)
                 {
                     if (response.Length == (sizeOfPointers * 2))
@@ -669,7 +669,7 @@ namespace SolveTix.Classes
             {
                 ushort sizeOfPointers = 3;
 
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1037, (ushort)(sizeOfPointers * 2));
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.TOTAL_CURRENT, (ushort)(sizeOfPointers * 2));
                 if (response != null)
                 {
                     if (response.Length == (sizeOfPointers * 2))
@@ -698,7 +698,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1045, 1);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.GET_ACTUAL_POWER_INPUT_OF_CHARGING, 1);
                 if (response != null)
                 {
                     if (response.Length == 1)
@@ -722,7 +722,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1043, 2);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.TOTAL_CONSUMPTION_OF_CHARGING, 2);
                 if (response != null)
                 {
                     if (response.Length == 2)
@@ -749,7 +749,7 @@ namespace SolveTix.Classes
         {
             try
             {
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1046, 4);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.GET_RFID, 4);
                 if (response != null)
                 {
                     if (response.Length == 4)
@@ -779,7 +779,7 @@ namespace SolveTix.Classes
             try
             {
                 //12 pointers are reading from QuareDex's device: starting address and 12 pointers
-                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1282, 12);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.CALIBRATION_CONSTANTS, 12);
                 if (response != null)
                 {
                     if (response.Length == 12)
@@ -805,17 +805,17 @@ namespace SolveTix.Classes
             try
             {
                 //reading charging current mode, vehicle charging mode, maximal and actual charging current
-                ushort[] response1 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 768, 2);
-                ushort[] response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 800, 6);
+                ushort[] response1 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.CHARGING_MODE, 2);
+                ushort[] response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.OVERALL_MAXIMAL_CURRENT, 6);
                 response1 = Constants.Combine(response1, response2);
-                response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 848, 2);
+                response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.EM_PULSE_COUNT, 2);
                 response1 = Constants.Combine(response1, response2);
                 if (softwareBuildVersion >= Constants.minorVersionRFIDWhitelist)
-                    response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1294, 8);
-                else response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1294, 6);
+                    response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.REAL_STATUS, 8);
+                else response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.REAL_STATUS, 6);
                 response1 = Constants.Combine(response1, response2);
                 if (softwareBuildVersion >= Constants.minorVersionLockMode)
-                    response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, 1350, 3);
+                    response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.LOCK_MODE, 3);
                 response1 = Constants.Combine(response1, response2);
                 if (response1 != null)
                 {
@@ -873,7 +873,7 @@ namespace SolveTix.Classes
             {
                 //starting address - 1301
                 //49 pointers
-                ushort[] response = modbusMaster.ReadHoldingRegisters(deviceAddress, 1301, 49);
+                ushort[] response = modbusMaster.ReadHoldingRegisters(deviceAddress, (ushort)ReadWriteRegisters.RFID_WHITELIST_CHARGING_CURRENT, 49);
 
                 if (response != null)
                 {
@@ -903,131 +903,131 @@ namespace SolveTix.Classes
                 switch (writeInstructionType)
                 {
                     case ReadWriteRegisters.MODULATOR_ADDRESS_SETUP:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 775, newDeviceId);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.MODULATOR_ADDRESS_SETUP, newDeviceId);
                         break;
 
                     case ReadWriteRegisters.RS485_BAUDRATE:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, 807, new ushort[] { baudrateType, parity, stopbits });
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)ReadWriteRegisters.RS485_BAUDRATE, new ushort[] { baudrateType, parity, stopbits });
                         break;
 
                     case ReadWriteRegisters.RS485_TERMINATOR:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 806, (ushort)activatedTerminator);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.RS485_TERMINATOR, (ushort)activatedTerminator);
                         break;
 
                     case ReadWriteRegisters.ACTUAL_MAXIMAL_CURRENT:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 769, actualMaxCurrent);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.ACTUAL_MAXIMAL_CURRENT, actualMaxCurrent);
                         break;
 
                     case ReadWriteRegisters.OVERALL_MAXIMAL_CURRENT:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 800, overallMaxCurrent);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.OVERALL_MAXIMAL_CURRENT, overallMaxCurrent);
                         break;
 
                     case ReadWriteRegisters.CHARGING_MODE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 768, (ushort)VehicleChargingMode);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.CHARGING_MODE, (ushort)VehicleChargingMode);
                         break;
 
                     case ReadWriteRegisters.DISABLE_CHARGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 770, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.DISABLE_CHARGING, 0);
                         break;
 
                     case ReadWriteRegisters.REFUSE_AUTHORISATION_RFID:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 771, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.REFUSE_AUTHORISATION_RFID, 0);
                         break;
 
                     case ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 772, (ushort)currentCapacity);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE, (ushort)currentCapacity);
                         break;
 
                     case ReadWriteRegisters.AUTHORISE_USER_IN_CAPACITY_EXCEEDED:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 777, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.AUTHORISE_USER_IN_CAPACITY_EXCEEDED, 0);
                         break;
 
                     case ReadWriteRegisters.STOP_CHARGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 773, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.STOP_CHARGING, 0);
                         break;
 
                     case ReadWriteRegisters.RESUME_CHARGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 776, actualMaxCurrent);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.RESUME_CHARGING, actualMaxCurrent);
                         break;
 
                     case ReadWriteRegisters.END_CHARGING_SESSION:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 778, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.END_CHARGING_SESSION, 0);
                         break;
 
                     case ReadWriteRegisters.UNLOCK_CONNECTOR:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 774, 0);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.UNLOCK_CONNECTOR, 0);
                         break;
 
                     case ReadWriteRegisters.CALIBRATE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1281, (ushort)lumichCalibrationMode);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.CALIBRATE, (ushort)lumichCalibrationMode);
                         break;
 
                     case ReadWriteRegisters.CALIBRATION_CONSTANTS:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, 1282, CalibrationConstants.ToArray());
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)ReadWriteRegisters.CALIBRATION_CONSTANTS, CalibrationConstants.ToArray());
                         break;
 
                     case ReadWriteRegisters.RFID_AUTHORISATION_TIMEOUT:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 801, rfidAuthorisationTimeout);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.RFID_AUTHORISATION_TIMEOUT, rfidAuthorisationTimeout);
                         break;
 
                     case ReadWriteRegisters.CONTROLLER_MODE_AUTO_START:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 802, IsEnabledControllerModeAutoStart);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.CONTROLLER_MODE_AUTO_START, IsEnabledControllerModeAutoStart);
                         break;
 
                     case ReadWriteRegisters.CURRENT_TOLERANCE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 803, currentTolerance);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.CURRENT_TOLERANCE, currentTolerance);
                         break;
 
                     case ReadWriteRegisters.TEST_FUNCTIONS:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1280, (ushort)TestingFunctions);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.TEST_FUNCTIONS, (ushort)TestingFunctions);
                         break;
 
                     case ReadWriteRegisters.CABLE_CAPACITY_CHECK:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 805, IsEnabledCableCapacityCheck);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.CABLE_CAPACITY_CHECK, IsEnabledCableCapacityCheck);
                         break;
 
                     case ReadWriteRegisters.EM_PULSE_COUNT:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 848, PulseCountPerKwh);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.EM_PULSE_COUNT, PulseCountPerKwh);
                         break;
 
                     case ReadWriteRegisters.EM_PERIOD_FOR_AVERAGING:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 849, PeriodForAveraging);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.EM_PERIOD_FOR_AVERAGING, PeriodForAveraging);
                         break;
 
                     case ReadWriteRegisters.DELAYED_CHARGING_FINISHED_VALUE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 804, DelayedChargingFinishedValue);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.DELAYED_CHARGING_FINISHED_VALUE, DelayedChargingFinishedValue);
                         break;
 
                     case ReadWriteRegisters.SET_LANGUAGE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1104, (ushort)languagePrisaLinCH);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.SET_LANGUAGE, (ushort)languagePrisaLinCH);
                         break;
 
                     case ReadWriteRegisters.SHOW_DIAGNOSTIC_DISPLAY_SCREEN:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1360, (ushort)displayScreen);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.SHOW_DIAGNOSTIC_DISPLAY_SCREEN, (ushort)displayScreen);
                         break;
 
                     case ReadWriteRegisters.RFID_WHITELIST_ENABLED:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, 1300, new ushort[] { Convert.ToUInt16(isEnabledRFIDWhitelist) });
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)ReadWriteRegisters.RFID_WHITELIST_ENABLED, new ushort[] { Convert.ToUInt16(isEnabledRFIDWhitelist) });
                         break;
 
                     case ReadWriteRegisters.RFID_WHITELIST_CHARGING_CURRENT:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, 1301, new ushort[] { chargingCurrentWhitelist });
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)ReadWriteRegisters.RFID_WHITELIST_CHARGING_CURRENT, new ushort[] { chargingCurrentWhitelist });
                         break;
 
                     case ReadWriteRegisters.ADD_TO_RFID_WHITELIST:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)(1302 + (rfidWhitelistIndex * 4)), new ushort[] { rfidToAdd_bytes[0], rfidToAdd_bytes[1], rfidToAdd_bytes[2], rfidToAdd_bytes[3] });
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)(ReadWriteRegisters.RFID_WHITELIST_LIST + (rfidWhitelistIndex * 4)), new ushort[] { rfidToAdd_bytes[0], rfidToAdd_bytes[1], rfidToAdd_bytes[2], rfidToAdd_bytes[3] });
                         break;
 
                     case ReadWriteRegisters.REMOVE_RFID_FROM_WHITELIST:
-                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)(1302 + (rfidWhitelistIndex * 4)), new ushort[] { 0xFF, 0xFF, 0xFF, 0xFF });
+                        modbusMaster.WriteMultipleRegisters(DeviceAddress, (ushort)(ReadWriteRegisters.RFID_WHITELIST_LIST + (rfidWhitelistIndex * 4)), new ushort[] { 0xFF, 0xFF, 0xFF, 0xFF });
                         break;
 
                     case ReadWriteRegisters.LOCK_MODE:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1350, (ushort)lockMode);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.LOCK_MODE, (ushort)lockMode);
                         break;
 
                     case ReadWriteRegisters.LED_POLARITY:
-                        modbusMaster.WriteSingleRegister(DeviceAddress, 1351, (ushort)LedPolarity);
+                        modbusMaster.WriteSingleRegister(DeviceAddress, (ushort)ReadWriteRegisters.LED_POLARITY, (ushort)LedPolarity);
                         break;
                 }
             }
