@@ -7,8 +7,8 @@ using Xunit;
 namespace SolveTix.Tests
 {
     /// <summary>
-    /// Jobs 2-5 and the two Settings modes of job 18: detection, connect / disconnect and the live data,
-    /// through MainForm against the QuareDex stand-in.
+    /// Detection, connect / disconnect, the live data and RFID authorisation, and the two Settings modes
+    /// (actual current calibration, all functions enabled), through MainForm against the QuareDex stand-in.
     /// </summary>
     public class ConnectionTests
     {

@@ -1,4 +1,4 @@
-// The device instructions (JOBS.md jobs 6-9, 12, 14-17): each action clicked through MainForm's own
+// The device instructions: each action clicked through MainForm's own
 // handler against the QuareDex stand-in, checking the register it wrote or what the window shows.
 using System;
 using System.IO;
