@@ -1,5 +1,5 @@
 #!/bin/bash
-# Builds stubs/ptyshim/ptyshim.so (see ptyshim.c: the stand-in for a real adapter's modem lines).
+# Builds stubs/ptyshim/ptyshim.so (see ptyshim.c: the stand-in for a real adapter's modem lines and parity).
 # Use: bash stubs/ptyshim/build.sh, then run the program or the tests with
 # LD_PRELOAD=$PWD/stubs/ptyshim/ptyshim.so against the QuareDex stand-in.
 set -e
