@@ -42,13 +42,15 @@ namespace SolveTix
 			if (modbus.SerialPort.IsOpen  ||  modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout)) {
                 disableControlButtons();
 
+                bool authorised;
                 if (modbus.IsCurrentCapacityExceeded)
-                    authoriseInCurrentCapacityExceeded();
+                    authorised = authoriseInCurrentCapacityExceeded();
                 else
-                    setActualMaximalCurrent((ushort)authoriseChargingCurrentNumericUpDown.Value);
+                    authorised = setActualMaximalCurrent((ushort)authoriseChargingCurrentNumericUpDown.Value);
                 enableControlButtons();
 
-                rfidReceivedDataRichTextBox.AppendText( string.Format( "{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Authorised >>>", rfidTextBox.Text) );
+                if (authorised)
+                    rfidReceivedDataRichTextBox.AppendText( string.Format( "{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Authorised >>>", rfidTextBox.Text) );
                 authoriseButton.Enabled    = false;
                 refuseButton.Enabled       = false;
                 rfidTextBox.Text           = "";
@@ -66,10 +68,11 @@ namespace SolveTix
 			blockBackroundCommunication();
 			if (modbus.SerialPort.IsOpen  ||  modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout)) {
                 disableControlButtons();
-                refuseAuthorisationRFID();
+                bool refused = refuseAuthorisationRFID();
                 enableControlButtons();
 
-                rfidReceivedDataRichTextBox.AppendText(string.Format("{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Refused xxx", rfidTextBox.Text));
+                if (refused)
+                    rfidReceivedDataRichTextBox.AppendText(string.Format("{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Refused xxx", rfidTextBox.Text));
                 authoriseButton.Enabled = false;
                 refuseButton.Enabled = false;
                 rfidTextBox.Text = "";

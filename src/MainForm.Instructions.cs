@@ -180,9 +180,9 @@ namespace SolveTix
             if (modbus.SerialPort.IsOpen || modbus.Open(serialPortName, baudrate, 8, parity, stopbits, readTimeout, writeTimeout))
             {
                 disableControlButtons();
-                authoriseInCurrentCapacityExceeded();
+                bool authorised = authoriseInCurrentCapacityExceeded();
                 enableControlButtons();
-                if(rfidTextBox.Text.Length > 0) rfidReceivedDataRichTextBox.AppendText(string.Format("{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Authorised >>>", rfidTextBox.Text));
+                if(authorised && rfidTextBox.Text.Length > 0) rfidReceivedDataRichTextBox.AppendText(string.Format("{0} - {1,22} RFID: {2}\n", DateTime.Now.ToLongTimeString(), "Authorised >>>", rfidTextBox.Text));
             }
             else
             {
@@ -702,10 +702,10 @@ namespace SolveTix
             return false;
         }
 
-        private void setActualMaximalCurrent(ushort current)
+        private bool setActualMaximalCurrent(ushort current)
         {
             modbus.ActualMaxCurrent = current;
-            executeWriteInstruction(ReadWriteRegisters.ACTUAL_MAXIMAL_CURRENT);
+            return executeWriteInstruction(ReadWriteRegisters.ACTUAL_MAXIMAL_CURRENT);
         }
 
         private void setOverallMaximalCurrent()
@@ -725,9 +725,9 @@ namespace SolveTix
             executeWriteInstruction(ReadWriteRegisters.DISABLE_CHARGING);
         }
 
-        private void refuseAuthorisationRFID()
+        private bool refuseAuthorisationRFID()
         {
-            executeWriteInstruction(ReadWriteRegisters.REFUSE_AUTHORISATION_RFID);
+            return executeWriteInstruction(ReadWriteRegisters.REFUSE_AUTHORISATION_RFID);
         }
 
         private void currentCapacityExceeded()
@@ -742,9 +742,9 @@ namespace SolveTix
             executeWriteInstruction(ReadWriteRegisters.SET_CURRENT_CAPACITY_EXCEEDED_AVAILABLE);
         }
 
-        private void authoriseInCurrentCapacityExceeded()
+        private bool authoriseInCurrentCapacityExceeded()
         {
-            executeWriteInstruction(ReadWriteRegisters.AUTHORISE_USER_IN_CAPACITY_EXCEEDED);
+            return executeWriteInstruction(ReadWriteRegisters.AUTHORISE_USER_IN_CAPACITY_EXCEEDED);
         }
 
         private void stopChargingVehicle()
