@@ -815,8 +815,10 @@ namespace SolveTix.Classes
                 else response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadRegisters.REAL_STATUS, 6);
                 response1 = Constants.Combine(response1, response2);
                 if (softwareBuildVersion >= Constants.minorVersionLockMode)
+                {
                     response2 = modbusMaster.ReadHoldingRegisters(DeviceAddress, (ushort)ReadWriteRegisters.LOCK_MODE, 3);
-                response1 = Constants.Combine(response1, response2);
+                    response1 = Constants.Combine(response1, response2);
+                }
                 if (response1 != null)
                 {
                     if (response1.Length >= Constants.parametersMinCount)
