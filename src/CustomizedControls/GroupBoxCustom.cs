@@ -91,8 +91,8 @@ namespace SolveTix.CustomizedControls
                 var pointF = new Rectangle() { X = +15, Width = textSize.Width };
                 pointF.Width += 5;
                 pointF.Height = textSize.Height;
-                e.Graphics.FillRectangle(new SolidBrush(BackColor), pointF);
-                e.Graphics.DrawString(Text, Font, new SolidBrush(ForeColor), pointF);
+                using (var backBrush = new SolidBrush(BackColor)) e.Graphics.FillRectangle(backBrush, pointF);
+                using (var foreBrush = new SolidBrush(ForeColor)) e.Graphics.DrawString(Text, Font, foreBrush, pointF);
                 if (disabledByFirmware)
                 {
                     var disabledFont = new Font("Tahoma", 7f, FontStyle.Italic);
@@ -101,7 +101,8 @@ namespace SolveTix.CustomizedControls
                     var pointD = new Rectangle() { X = +Width -textSize.Width- 2, Y = Height - 15, Width = textSize.Width };
                     pointD.Width += 5;
                     pointD.Height = textSize.Height;
-                    e.Graphics.DrawString("Not supported in firmware " + this.firmware, disabledFont, new SolidBrush(Color.DarkRed), pointD);
+                    e.Graphics.DrawString("Not supported in firmware " + this.firmware, disabledFont, Brushes.DarkRed, pointD);
+                    disabledFont.Dispose();
                 }
             }
         }
@@ -163,6 +164,7 @@ namespace SolveTix.CustomizedControls
                 p.DrawLine(pen, x, endY, x, offY);
             }
             p.DrawLine(pen, x, offY, x, offY1);
+            pen.Dispose();
         }
 
         private GraphicsPath CreatePathBack(int x, int y, int width, int height, int radius)
