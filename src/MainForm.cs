@@ -519,7 +519,7 @@ namespace SolveTix
         {
             runBackground(modbus, modbus.getStateNoReturn);
 
-            // Mono words a write timeout "The operation has timed-out", which getStateNoReturn reports as Failed
+            // a state read that failed otherwise (a garbled answer, a port gone) counts as no answer too
             if (modbus.ModulatorState == DeviceState.TIMEOUT || modbus.InstructionExecutionState == InstructionExecutionState.Failed)
             {
                 errorSendingsCounter++;

@@ -462,7 +462,7 @@ namespace SolveTix.Classes
                 }
                 catch (Exception ex)
                 {
-                    if (ex.Message.Equals("The operation has timed out."))
+                    if (ex is TimeoutException)
                     {
                         Debug.WriteLine(DateTime.Now.ToLongTimeString() + ":" + DateTime.Now.Millisecond.ToString() + " - " + DeviceState.TIMEOUT.ToString());
                         return DeviceState.TIMEOUT;
@@ -506,7 +506,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))
+                if (ex is TimeoutException)
                 {
                     modulatorState = DeviceState.TIMEOUT;
                     instructionExecutionState = InstructionExecutionState.Successful;
@@ -533,7 +533,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -570,7 +570,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -594,7 +594,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -626,7 +626,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -657,7 +657,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -688,7 +688,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -712,7 +712,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -736,7 +736,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -768,7 +768,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -794,7 +794,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -863,7 +863,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -892,7 +892,7 @@ namespace SolveTix.Classes
             }
             catch (Exception ex)
             {
-                if (ex.Message.Equals("The operation has timed out."))//pokud se nedostane odpoved v rozmezi nastaveneho timeout
+                if (ex is TimeoutException)//pokud se nedostane odpoved v rozmezi nastaveneho timeout
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
             }
@@ -1051,7 +1051,7 @@ namespace SolveTix.Classes
                     instructionExecutionState = InstructionExecutionState.Successful;
                     return;
                 }                
-                if (ex.Message.Equals("The operation has timed out."))
+                if (ex is TimeoutException)
                     instructionExecutionState = InstructionExecutionState.FailedToSentData;
                 else instructionExecutionState = InstructionExecutionState.Failed;
                 return;
