@@ -76,8 +76,9 @@ namespace SolveTix
 
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // under Mono a DoEvents of the refresh's reads would take the quit message of a window closed meanwhile
-            if (communicationInProgress)
+            // under Mono a DoEvents of the refresh's reads would take the quit message of a window closed meanwhile;
+            // an instruction would go on with the port closed and the controls disposed
+            if (communicationInProgress || circularProgressBar.Visible)
             {
                 closeAfterCommunication = true;
                 e.Cancel = true;
@@ -301,6 +302,9 @@ namespace SolveTix
             menuStrip1.Enabled = true;
             connectButton.Enabled = true;
             circularProgressBar.Visible = false;
+
+            // the window was closed during the instruction: close it now, outside its DoEvents
+            if (closeAfterCommunication) this.BeginInvoke((MethodInvoker)this.Close);
         }
 
         private void disableMainTabControl()
